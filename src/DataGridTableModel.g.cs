@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Xml.Serialization;
-using Syncfusion.Windows.Controls.Grid;
 using System.Reflection;
-using Test.Excel.Table.ClassWrapper;
 
 namespace SfDataGridDemo
 {

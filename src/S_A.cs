@@ -1,4 +1,3 @@
-using Syncfusion.Data;
 using System.Collections.Generic;
 namespace SfDataGridDemo
 {

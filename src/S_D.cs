@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Effects;
 namespace SfDataGridDemo {
 /// <summary>
 /// This is one grid row of 78 nullable numeric cells, AA through CZ. The Value_ properties read and

@@ -1,7 +1,3 @@
-using Syncfusion.Linq;
-using Syncfusion.Linq.Calculation;
-using Syncfusion.UI.Xaml.Grid;
-using Syncfusion.UI.Xaml.Grid.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Reflection;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Syncfusion.UI.Xaml.Grid;
 using System.Reflection;
 
 namespace SfDataGridDemo
