@@ -6,7 +6,7 @@ namespace SfDataGridDemo
     /// <summary>
     /// Provides infrastructure needed by the backend software to handle the functions performed by datagrid.
     /// </summary>
-    class ViewModel
+    public class ViewModel
     {
         /// <summary>
         /// These public fields hold the same references that the StudentDetails properties return.
@@ -24,6 +24,7 @@ namespace SfDataGridDemo
         public ObservableCollection<S_G> studentDetails_G;
         public ObservableCollection<S_H> studentDetails_H;
         public ObservableCollection<S_I> studentDetails_I;
+        public ObservableCollection<Employee> source;
 
         /// <summary>
         /// Initializes the properties of ViewModel class and creates the custom type of data collection
@@ -854,6 +855,46 @@ namespace SfDataGridDemo
                 studentDetailsI.UpdateProperty();
             }
 
+            //Adds employees, each with its orders and their products, to the Source collection
+            source = new ObservableCollection<Employee>();
+            string[] countries = { "Germany", "Mexico", "Spain", "UK", "USA" };
+            for (int i = 0; i < 10; i++)
+            {
+                ObservableCollection<OrderInfo> orderDetails = new ObservableCollection<OrderInfo>();
+                for (int j = 0; j < 3; j++)
+                {
+                    int orderId = 10000 + i * 10 + j;
+                    ObservableCollection<ProductInfo> productDetails = new ObservableCollection<ProductInfo>();
+                    for (int k = 0; k < 2; k++)
+                    {
+                        productDetails.Add(new ProductInfo()
+                        {
+                            OrderID = orderId,
+                            ProductID = randomvalues.Next(1, 100),
+                            Discount = randomvalues.Next(0, 30) / 100.0,
+                            Country = countries[randomvalues.Next(0, countries.Length)]
+                        });
+                    }
+                    orderDetails.Add(new OrderInfo()
+                    {
+                        OrderID = orderId,
+                        CustomerID = "C" + randomvalues.Next(1000, 10000),
+                        UnitPrice = randomvalues.Next(100, 10000) / 100.0,
+                        Quantity = randomvalues.Next(1, 50),
+                        ProductDetails = productDetails
+                    });
+                }
+                source.Add(new Employee()
+                {
+                    EmployeeID = i + 1,
+                    OrderID = orderDetails[0].OrderID,
+                    ContactID = randomvalues.Next(1000, 10000),
+                    BirthDate = new DateTime(1960, 1, 1).AddDays(randomvalues.Next(0, 12000)),
+                    SickLeaveHours = randomvalues.Next(0, 80),
+                    Salary = randomvalues.Next(20000, 90000),
+                    OrderDetails = orderDetails
+                });
+            }
         }
 
         /// <summary>
@@ -1017,6 +1058,21 @@ namespace SfDataGridDemo
             set
             {
                 studentDetails_I = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the ObservableCollection of Employee
+        /// </summary>
+        public ObservableCollection<Employee> Source
+        {
+            get
+            {
+                return source;
+            }
+            set
+            {
+                source = value;
             }
         }      
     }
