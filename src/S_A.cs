@@ -17,10 +17,11 @@ namespace SfDataGridDemo
         private Dictionary<string, object> DD = new Dictionary<string, object>();
         public S_A()
         {
-            // The table starts empty. The Value_ getters index it without a key check, and
-            // UpdateProperty reads all of them. So every key except AC must be present before the
-            // first setter or UpdateProperty call, or the lookup throws.
+            // The Value_ getters index the table without a key check, and UpdateProperty reads all
+            // of them. So every cell key starts out present, holding null.
             ColumnData["S_A"] = new Dictionary<string, object>();
+            foreach(System.Reflection.PropertyInfo Info in GetType().GetProperties())
+                if(Info.Name.IndexOf("Value_") != -1) ColumnData["S_A"][Info.Name.Replace("Value_", "")] = null;
         }
         /// <summary>
         /// Linked row that is refreshed after each change here. It must be assigned before any

@@ -18,13 +18,15 @@ namespace SfDataGridDemo
 		/// </summary>
 		Dictionary<string, object> DD = new Dictionary<string, object>();
 		/// <summary>
-		/// Creates an empty store for this row. No column key exists until something writes it.
+		/// Creates the store for this row, with every column key present and holding null.
 		/// </summary>
 		public S_F()
 		{
 			// All Value_ accessors read and write this inner dictionary under the "S_F" key. SS
 			// uses the same key whenever it is called without Cl.
 			ColumnData["S_F"] = new Dictionary<string, object>();
+			foreach (var f in this.GetType().GetProperties())
+				if (f.Name.IndexOf("Value_") != -1) ColumnData["S_F"][f.Name.Replace("Value_", "")] = null;
 		}
 		//Start Variables
 		public double? Value_AA { get { return (double?)ColumnData["S_F"]["AA"]; } set { ColumnData["S_F"]["AA"] = value; } }

@@ -24,10 +24,11 @@ namespace SfDataGridDemo
         {
             // Installs an empty store for table "S_G", replacing any entry already under that key.
             // The same literal is used by every Value_ property and as the default in SS, so all
-            // must change together. The dictionary created here starts with no keys, and its
-            // indexer throws KeyNotFoundException for a code that has never been written, so a
-            // Value_ property can only be read after its code has been set.
+            // must change together. Its indexer throws KeyNotFoundException for a missing code, so
+            // every code starts out present, holding null.
             ColumnData["S_G"] = new Dictionary<string, object>();
+            foreach (var Prop in GetType().GetProperties())
+                if (Prop.Name.IndexOf("Value_") != -1) ColumnData["S_G"][Prop.Name.Replace("Value_", "")] = null;
         }
 
         /// <summary>

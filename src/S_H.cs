@@ -20,9 +20,11 @@ namespace SfDataGridDemo
 
         public S_H()
         {
-            // Each row creates its own empty "S_H" table here. It holds no codes until a setter
-            // stores them, so reading any Value_ property before then throws.
+            // Each row creates its own "S_H" table here, with every code present and holding null,
+            // so any Value_ property can be read before a setter stores it.
             this.ColumnData["S_H"] = new  Dictionary<string, object>();
+            foreach (PropertyInfo Pr in this.GetType().GetProperties())
+              if (Pr.Name.IndexOf("Value_") != -1) this.ColumnData["S_H"][Pr.Name.Replace("Value_", "")] = null;
 
         }
 

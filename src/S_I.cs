@@ -21,9 +21,11 @@ namespace SfDataGridDemo
 		public S_I()
 		{
 			// Gives each row its own empty "S_I" table in the shared store and replaces any table
-			// already under that key. The table starts with no column keys. A column has no entry
-			// until its setter runs.
+			// already under that key. Every column key starts out present, holding null, until its
+			// setter runs.
 			ColumnData["S_I"] = new Dictionary<string, object>();
+			foreach (System.Reflection.PropertyInfo PP in this.GetType().GetProperties())
+				if (PP.Name.IndexOf("Value_") != -1) ColumnData["S_I"][PP.Name.Replace("Value_","")] = null;
 		}
 
 		/// <summary>

@@ -19,9 +19,11 @@ namespace SfDataGridDemo
         public S_J()
         {
             // Every accessor indexes ColumnData["S_J"], so this entry has to exist before any of
-            // them runs. The new dictionary starts with no column keys, so nothing can be read
-            // through a Value_ getter until its key has been written.
+            // them runs. The new dictionary starts with every column key holding null, so each
+            // Value_ getter can be read before its key has been written.
             ColumnData["S_J"] = new Dictionary<string, object>();
+            foreach (PropertyInfo property in GetType().GetProperties())
+                if (property.Name.IndexOf("Value_") != -1) ColumnData["S_J"][property.Name.Replace("Value_", "")] = null;
         }
         /// <summary>
         /// Stored value of column AA in this row's table. Its suffix must match the short property

@@ -99,6 +99,29 @@ namespace SfDataGridDemo.Tests
             }
         }
 
+        [Fact]
+        public void FreshRowsTakeAnEditBeforeTheirOtherColumnsAreWritten()
+        {
+            var linkedA = new S_A();
+            var linkedB = new S_B();
+            linkedA.S_B = linkedB;
+            linkedB.S_A = linkedA;
+            var rows = new TableData[]
+            {
+                linkedA, linkedB, new S_C(), new S_D(), new S_E(), new S_F(), new S_G(), new S_H(), new S_I(), new S_J()
+            };
+            foreach (TableData row in rows)
+            {
+                System.Type type = row.GetType();
+
+                type.GetProperty("AB").SetValue(row, 2.5);
+
+                Assert.Equal(2.5, type.GetProperty("AB").GetValue(row));
+                Assert.Null(type.GetProperty("AA").GetValue(row));
+                Assert.Null(type.GetProperty("Value_CZ").GetValue(row));
+            }
+        }
+
         private class Row : TableData
         {
             public int Value { get; set; }
