@@ -268,9 +268,13 @@ namespace SfDataGridDemo
 
         private void DraggablePopupContentControl_PreviewMouseDown(object sender, MouseButtonEventArgs e)
         {
-            // Any press on the preview ends the dragging state, so a stray click cannot leave a
-            // drag running.
+            // Any press on the preview ends the drag and closes its preview and arrows, so a stray
+            // click cannot leave a drag running.
             this._isdragging = false;
+            popup.IsOpen = false;
+            upArrowIndicator.IsOpen = false;
+            downArrowIndicator.IsOpen = false;
+            this.DataGrid.AutoScroller.AutoScrolling = AutoScrollOrientation.None;
         }
 
         private void ShowDragIndication(Rect gridrect, Point mousepoint)
@@ -294,8 +298,10 @@ namespace SfDataGridDemo
             var rows = rowGenerator.Items.FirstOrDefault(row => row.RowType != RowType.DefaultRow
               && row.RowData == recordUnderMouse.Data);
 
-            // rows comes from FirstOrDefault and can be null when no generated row shows this
-            // record.
+            // rows comes from FirstOrDefault and is null when no generated row shows this record;
+            // then there is no row to place the arrows at.
+            if (rows == null)
+                return;
             var cell = ((IElement)rows).Element as VirtualizingCellsControl;
 
             Point point = Mouse.GetPosition(cell);
@@ -400,6 +406,8 @@ namespace SfDataGridDemo
                     if (recordIndex != -1)
                     {
                         var oldMovedItem = (T)(_draggingRecordEntry as RecordEntry).Data;
+                        observablecollection.Remove(oldMovedItem);
+                        observablecollection.Insert(recordIndex, oldMovedItem);
                         this.DataGrid.SelectedItem = observablecollection[recordIndex];
                     }
                     else
@@ -438,6 +446,7 @@ namespace SfDataGridDemo
         protected override void Dispose(bool isDisposing)
         {
 
+            this.DataGrid.Loaded -= DataGrid_Loaded;
             base.Dispose(isDisposing);
 
             if (draggablePopupContentControl != null)
@@ -446,6 +455,7 @@ namespace SfDataGridDemo
                 // reaches this controller during teardown.
                 draggablePopupContentControl.PreviewMouseMove -= DragOver;
                 draggablePopupContentControl.PreviewMouseLeftButtonUp -= OnDrop;
+                draggablePopupContentControl.PreviewMouseDown -= DraggablePopupContentControl_PreviewMouseDown;
                 draggablePopupContentControl.Dispose();
 
             }
