@@ -13,8 +13,7 @@ namespace SfDataGridDemo
 		public S_B()
 		{
 			ColumnData["S_B"] = new Dictionary<string,object>{};
-			foreach(PropertyInfo Property_Info in this.GetType().GetProperties())
-				if(Property_Info.Name.IndexOf("Value_") != -1) ColumnData["S_B"][Property_Info.Name.Replace("Value_","")] = null;
+			RegisterColumns("S_B");
 		}
 
 		public S_A S_A

@@ -20,8 +20,7 @@ namespace SfDataGridDemo
             // The Value_ getters index the table without a key check, and UpdateProperty reads all
             // of them. So every cell key starts out present, holding null.
             ColumnData["S_A"] = new Dictionary<string, object>();
-            foreach(System.Reflection.PropertyInfo Info in GetType().GetProperties())
-                if(Info.Name.IndexOf("Value_") != -1) ColumnData["S_A"][Info.Name.Replace("Value_", "")] = null;
+            RegisterColumns("S_A");
         }
         /// <summary>
         /// Linked row that is refreshed after each change here. It must be assigned before any

@@ -24,8 +24,7 @@ namespace SfDataGridDemo
 			// Registers the column store under "S_C", the key that every Value_ property and the
 			// default of SS use. Each column key starts out present, holding null.
 			ColumnData["S_C"] = new Dictionary<string, object>();
-			foreach (PropertyInfo VV in GetType().GetProperties())
-				if (VV.Name.IndexOf("Value_") != -1) ColumnData["S_C"][VV.Name.Replace("Value_", "")] = null;
+			RegisterColumns("S_C");
 		}
 		/// <summary>
 		/// The stored value for column AA. A set here writes ColumnData directly. It does not

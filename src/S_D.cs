@@ -17,8 +17,7 @@ public class S_D : TableData {
     // Creates the cell table for this row under "S_D", with every column key holding null, so the
     // Value_ getters can be read before each key has been written once.
     ColumnData["S_D"] = new Dictionary<string, object>();
-    foreach(PropertyInfo R in GetType().GetProperties())
-      if(R.Name.IndexOf("Value_") != -1) ColumnData["S_D"][R.Name.Replace("Value_", "")] = null;
+    RegisterColumns("S_D");
   }
   /// <summary>
   /// The Value_ accessors go straight to ColumnData without notifying. Writing through them does

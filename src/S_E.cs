@@ -21,8 +21,7 @@ public S_E()
 // Every Value_ accessor indexes ColumnData["S_E"], so this entry has to exist before any cell is
 // read or written. It starts with every cell present, holding null.
 ColumnData["S_E"] = new Dictionary<string, object>();
-foreach (var P in GetType().GetProperties())
-if (P.Name.IndexOf("Value_") != -1) ColumnData["S_E"][P.Name.Replace("Value_", "")] = null;
+RegisterColumns("S_E");
 }
 #endregion
 #region Value

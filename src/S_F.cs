@@ -25,8 +25,7 @@ namespace SfDataGridDemo
 			// All Value_ accessors read and write this inner dictionary under the "S_F" key. SS
 			// uses the same key whenever it is called without Cl.
 			ColumnData["S_F"] = new Dictionary<string, object>();
-			foreach (var f in this.GetType().GetProperties())
-				if (f.Name.IndexOf("Value_") != -1) ColumnData["S_F"][f.Name.Replace("Value_", "")] = null;
+			RegisterColumns("S_F");
 		}
 		//Start Variables
 		public double? Value_AA { get { return (double?)ColumnData["S_F"]["AA"]; } set { ColumnData["S_F"]["AA"] = value; } }

@@ -27,8 +27,7 @@ namespace SfDataGridDemo
             // must change together. Its indexer throws KeyNotFoundException for a missing code, so
             // every code starts out present, holding null.
             ColumnData["S_G"] = new Dictionary<string, object>();
-            foreach (var Prop in GetType().GetProperties())
-                if (Prop.Name.IndexOf("Value_") != -1) ColumnData["S_G"][Prop.Name.Replace("Value_", "")] = null;
+            RegisterColumns("S_G");
         }
 
         /// <summary>

@@ -23,8 +23,7 @@ namespace SfDataGridDemo
             // Each row creates its own "S_H" table here, with every code present and holding null,
             // so any Value_ property can be read before a setter stores it.
             this.ColumnData["S_H"] = new  Dictionary<string, object>();
-            foreach (PropertyInfo Pr in this.GetType().GetProperties())
-              if (Pr.Name.IndexOf("Value_") != -1) this.ColumnData["S_H"][Pr.Name.Replace("Value_", "")] = null;
+            RegisterColumns("S_H");
 
         }
 

@@ -24,8 +24,7 @@ namespace SfDataGridDemo
 			// already under that key. Every column key starts out present, holding null, until its
 			// setter runs.
 			ColumnData["S_I"] = new Dictionary<string, object>();
-			foreach (System.Reflection.PropertyInfo PP in this.GetType().GetProperties())
-				if (PP.Name.IndexOf("Value_") != -1) ColumnData["S_I"][PP.Name.Replace("Value_","")] = null;
+			RegisterColumns("S_I");
 		}
 
 		/// <summary>

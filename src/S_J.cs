@@ -22,8 +22,7 @@ namespace SfDataGridDemo
             // them runs. The new dictionary starts with every column key holding null, so each
             // Value_ getter can be read before its key has been written.
             ColumnData["S_J"] = new Dictionary<string, object>();
-            foreach (PropertyInfo property in GetType().GetProperties())
-                if (property.Name.IndexOf("Value_") != -1) ColumnData["S_J"][property.Name.Replace("Value_", "")] = null;
+            RegisterColumns("S_J");
         }
         /// <summary>
         /// Stored value of column AA in this row's table. Its suffix must match the short property

@@ -42,6 +42,19 @@ namespace SfDataGridDemo
         }//UpdateProperty
 
         /// <summary>
+        /// Puts every column that a Value_ property names into ColumnData[Table], holding null, so
+        /// each Value_ getter, and UpdateProperty through them, can read a column before it has
+        /// been written. Table must already be in ColumnData.
+        /// </summary>
+        protected void RegisterColumns(string Table)
+        {
+            foreach (PropertyInfo Info in GetType().GetProperties())
+            {
+                if (Info.Name.IndexOf("Value_") != -1) ColumnData[Table][Info.Name.Replace("Value_", "")] = null;
+            }
+        }//RegisterColumns
+
+        /// <summary>
         /// Returns false when Hash is already in Called. Called must not be null, because
         /// Array.IndexOf throws on a null array.
         /// </summary>
