@@ -8,7 +8,7 @@ namespace SfDataGridDemo
 {
 	public class S_B:TableData
 	{
-		 private Dictionary<string,object> DD = new Dictionary<string,object>();
+		 private Dictionary<string,object> Cache = new Dictionary<string,object>();
 
 		public S_B()
 		{
@@ -805,794 +805,794 @@ namespace SfDataGridDemo
 		public double? AA
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AB
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AC
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AD
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AE
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AF
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AG
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AH
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AI
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AJ
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AK
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AL
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AM
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AN
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AO
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AP
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AQ
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AR
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AS
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AT
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AU
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AV
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AW
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AX
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AY
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? AZ
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BA
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BB
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BC
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BD
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BE
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BF
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BG
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BH
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BI
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BJ
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BK
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BL
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BM
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BN
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BO
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BP
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BQ
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BR
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BS
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BT
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BU
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BV
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BW
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BX
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BY
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? BZ
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CA
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CB
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CC
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CD
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CE
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CF
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CG
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CH
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CI
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CJ
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CK
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CL
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CM
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CN
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CO
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CP
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CQ
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CR
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CS
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CT
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CU
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CV
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CW
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CX
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CY
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
 		public double? CZ
 		{
 			get{
-				return (double?)GG(MethodBase.GetCurrentMethod());
+				return (double?)GetCachedValue(MethodBase.GetCurrentMethod());
 			}
 			set{
-			SS(MethodBase.GetCurrentMethod(),value);
+			StoreValue(MethodBase.GetCurrentMethod(),value);
 			}
 		}
 
-		private object GG(MethodBase Method)
+		private object GetCachedValue(MethodBase Method)
 		{
 			string name = Method.Name.Replace("get_","").Replace("set_","");
-			if(DD.ContainsKey(name)) return DD[name];
+			if(Cache.ContainsKey(name)) return Cache[name];
 			else return null;
 		}
 
-		private void SS(MethodBase Method,object Value,string Cl = null)
+		private void StoreValue(MethodBase Method,object Value,string Table = null)
 		{
 			string name = Method.Name.Replace("get_","").Replace("set_","");
-			ColumnData[Cl ?? "S_B"][name] = Value;
+			ColumnData[Table ?? "S_B"][name] = Value;
 			UpdateProperty();
 		}
 		
@@ -1605,7 +1605,7 @@ namespace SfDataGridDemo
 					{
 						string Key = Property_Info.Name.Replace("Value_","");
 						OnPropertyChanging(Key);
-						DD[Key] = Property_Info.GetValue(this);
+						Cache[Key] = Property_Info.GetValue(this);
 						OnPropertyChanged(Key);
 					}
 				}

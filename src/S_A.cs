@@ -4,8 +4,8 @@ namespace SfDataGridDemo
     /// <summary>
     /// Row whose cells live in ColumnData["S_A"], keyed by two-letter names AA..CZ (78 cells). Each
     /// cell has two faces. Value_XX reads and writes the table directly. XX reads a snapshot kept
-    /// in DD and writes through SS, which refreshes every snapshot and raises change notifications
-    /// under the short names.
+    /// in Cache and writes through StoreValue, which refreshes every snapshot and raises change
+    /// notifications under the short names.
     /// </summary>
     public class S_A : TableData
     {
@@ -14,7 +14,7 @@ namespace SfDataGridDemo
         /// UpdateProperty fills it. The short-name getters read from here, so they lag the table
         /// until the next refresh.
         /// </summary>
-        private Dictionary<string, object> DD = new Dictionary<string, object>();
+        private Dictionary<string, object> Cache = new Dictionary<string, object>();
         public S_A()
         {
             // The Value_ getters index the table without a key check, and UpdateProperty reads all
@@ -29,7 +29,7 @@ namespace SfDataGridDemo
         public S_B S_B { get; set; }
         /// <summary>
         /// The cast unboxes, so a stored cell has to be a boxed double or null; a boxed int or
-        /// decimal throws InvalidCastException. Writing through Value_XX does not refresh DD or
+        /// decimal throws InvalidCastException. Writing through Value_XX does not refresh Cache or
         /// raise notifications, so the short-name property keeps its old value until UpdateProperty
         /// runs.
         /// </summary>
@@ -119,115 +119,115 @@ namespace SfDataGridDemo
         /// <summary>
         /// GetCurrentMethod inside an accessor yields get_AA or set_AA, so the cell key comes from
         /// the property name itself; renaming a property moves it to a different key. The getter
-        /// returns the DD snapshot, which is null until UpdateProperty has run.
+        /// returns the Cache snapshot, which is null until UpdateProperty has run.
         /// </summary>
-        public double? AA { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AB { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AA { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AB { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
         /// <summary>
         /// The setter writes ColumnData["S_A"]["AC"], but the AC snapshot is taken from Value_AC,
         /// which never reads that entry. AC therefore always shows AA + AB.
         /// </summary>
-        public double? AC { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AD { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AE { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AF { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AG { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AH { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AI { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AJ { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AK { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AL { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AM { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AN { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AO { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AP { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AQ { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AR { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AS { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AT { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AU { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AV { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AW { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AX { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AY { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? AZ { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BA { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BB { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BC { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BD { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BE { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BF { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BG { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BH { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BI { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BJ { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BK { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BL { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BM { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BN { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BO { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BP { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BQ { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BR { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BS { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BT { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BU { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BV { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BW { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BX { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BY { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? BZ { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CA { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CB { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CC { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CD { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CE { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CF { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CG { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CH { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CI { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CJ { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CK { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CL { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CM { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CN { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CO { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CP { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CQ { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CR { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CS { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CT { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CU { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CV { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CW { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CX { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CY { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
-        public double? CZ { get { return (double?) GG(System.Reflection.MethodInfo.GetCurrentMethod()); } set { SS(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AC { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AD { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AE { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AF { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AG { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AH { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AI { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AJ { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AK { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AL { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AM { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AN { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AO { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AP { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AQ { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AR { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AS { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AT { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AU { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AV { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AW { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AX { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AY { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? AZ { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BA { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BB { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BC { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BD { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BE { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BF { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BG { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BH { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BI { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BJ { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BK { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BL { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BM { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BN { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BO { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BP { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BQ { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BR { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BS { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BT { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BU { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BV { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BW { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BX { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BY { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? BZ { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CA { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CB { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CC { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CD { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CE { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CF { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CG { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CH { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CI { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CJ { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CK { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CL { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CM { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CN { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CO { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CP { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CQ { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CR { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CS { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CT { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CU { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CV { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CW { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CX { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CY { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
+        public double? CZ { get { return (double?) GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value); } }
         /// <summary>
         /// Maps an accessor to its cell name and returns the last snapshot. It returns null when
         /// UpdateProperty has not yet recorded that name.
         /// </summary>
-        private object GG(System.Reflection.MethodBase Method) {
+        private object GetCachedValue(System.Reflection.MethodBase Method) {
             // Strips the accessor prefix, so set_BK becomes BK. Both prefixes are removed so the
             // same helper serves getters and setters.
             string name = Method.Name.Replace("get_", "").Replace("set_", "");
-            return DD.ContainsKey(name) ? DD[name] : null;
+            return Cache.ContainsKey(name) ? Cache[name] : null;
         }
         /// <summary>
-        /// Writes one cell, then refreshes the whole row. Cl selects another ColumnData table;
+        /// Writes one cell, then refreshes the whole row. Table selects another ColumnData table;
         /// every call here leaves it null, so writes go to S_A.
         /// </summary>
-        private void SS(System.Reflection.MethodBase Method, object Value, string Cl = null) {
+        private void StoreValue(System.Reflection.MethodBase Method, object Value, string Table = null) {
             string name = Method.Name.Replace("get_", "").Replace("set_", "");
-            ColumnData[Cl ?? "S_A"][name] = Value;
+            ColumnData[Table ?? "S_A"][name] = Value;
             // Each write re-reads all 78 Value_ cells through reflection and raises a
             // changing/changed pair for each one, not just for the cell written.
             UpdateProperty();
         }
         /// <summary>
-        /// Copies every Value_ cell into DD and notifies under the short name. With no arguments it
-        /// also refreshes S_B, passing 1 so that call carries an argument. A call that arrives with
-        /// arguments is not forwarded, which keeps a refresh from being passed back and forth
+        /// Copies every Value_ cell into Cache and notifies under the short name. With no arguments
+        /// it also refreshes S_B, passing 1 so that call carries an argument. A call that arrives
+        /// with arguments is not forwarded, which keeps a refresh from being passed back and forth
         /// between the two rows.
         /// </summary>
         public override void UpdateProperty(params int[] Called)
@@ -247,7 +247,7 @@ namespace SfDataGridDemo
                     // handlers of PropertyChanged read the new one.
                     OnPropertyChanging(PropertyName);
                     // Evaluating the getter here is what recomputes AC from the current AA and AB.
-                    DD[PropertyName] = Info.GetValue(this);
+                    Cache[PropertyName] = Info.GetValue(this);
                     OnPropertyChanged(PropertyName);
                 }
             }

@@ -8,9 +8,9 @@ namespace SfDataGridDemo
     /// <summary>
     /// One row of the grid, with 78 columns coded AA to CZ. Each column has two properties.
     /// Value_XX reads and writes the stored value in ColumnData under the table key "S_C". XX is a
-    /// display copy read from DD, and it is the one the grid binds to. Both sets of property names
-    /// take part in the reflection in UpdateProperty and in GG, so renaming a property changes
-    /// which key it reads and writes.
+    /// display copy read from Cache, and it is the one the grid binds to. Both sets of property
+    /// names take part in the reflection in UpdateProperty and in GetCachedValue, so renaming a
+    /// property changes which key it reads and writes.
     /// </summary>
     public class S_C : TableData
 	{
@@ -18,19 +18,19 @@ namespace SfDataGridDemo
 		/// Display cache keyed by the short column code, such as "AB". It is filled only by
 		/// UpdateProperty. Until that runs at least once, every display property reads null.
 		/// </summary>
-		private Dictionary<string, object> DD = new Dictionary<string, object>();
+		private Dictionary<string, object> Cache = new Dictionary<string, object>();
 		public S_C()
 		{
 			// Registers the column store under "S_C", the key that every Value_ property and the
-			// default of SS use. Each column key starts out present, holding null.
+			// default of StoreValue use. Each column key starts out present, holding null.
 			ColumnData["S_C"] = new Dictionary<string, object>();
 			RegisterColumns("S_C");
 		}
 		/// <summary>
 		/// The stored value for column AA. A set here writes ColumnData directly. It does not
-		/// refresh DD and raises no notification, so the grid keeps showing the old display value
-		/// until UpdateProperty runs. The Value_AB to Value_CZ properties below follow the same
-		/// pattern, each with its own column code.
+		/// refresh Cache and raises no notification, so the grid keeps showing the old display
+		/// value until UpdateProperty runs. The Value_AB to Value_CZ properties below follow the
+		/// same pattern, each with its own column code.
 		/// </summary>
 		public double? Value_AA
 		{ 
@@ -424,125 +424,125 @@ namespace SfDataGridDemo
 		}
 		/// <summary>
 		/// Display property for column AA. GetCurrentMethod has to be called inside the accessor
-		/// itself, because GG and SS take the column code from the accessor's name ("get_AA" or
-		/// "set_AA" gives "AA"). Moved into a shared helper, it would yield the helper's name
-		/// instead. A set goes through SS, which stores the value and then refreshes every display
-		/// copy.
+		/// itself, because GetCachedValue and StoreValue take the column code from the accessor's
+		/// name ("get_AA" or "set_AA" gives "AA"). Moved into a shared helper, it would yield the
+		/// helper's name instead. A set goes through StoreValue, which stores the value and then
+		/// refreshes every display copy.
 		/// </summary>
-		public double? AA{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
+		public double? AA{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 		/// <summary>
 		/// The AB to CZ display properties follow the AA pattern, each resolving its code from its
 		/// own accessor name.
 		/// </summary>
-		public double? AB{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AC{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AD{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AE{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AF{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AG{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AH{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AI{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AJ{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AK{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AL{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AM{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AN{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AO{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AP{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AQ{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AR{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AS{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AT{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AU{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AV{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AW{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AX{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AY{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? AZ{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BA{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BB{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BC{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BD{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BE{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BF{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BG{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BH{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BI{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BJ{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BK{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BL{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BM{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BN{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BO{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BP{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BQ{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BR{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BS{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BT{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BU{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BV{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BW{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BX{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BY{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? BZ{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CA{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CB{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CC{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CD{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CE{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CF{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CG{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CH{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CI{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CJ{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CK{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CL{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CM{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CN{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CO{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CP{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CQ{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CR{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CS{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CT{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CU{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CV{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CW{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CX{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CY{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
-		public double? CZ{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } set { SS(MethodBase.GetCurrentMethod(), value); } }
+		public double? AB{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AC{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AD{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AE{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AF{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AG{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AH{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AI{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AJ{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AK{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AL{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AM{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AN{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AO{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AP{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AQ{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AR{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AS{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AT{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AU{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AV{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AW{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AX{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AY{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? AZ{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BA{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BB{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BC{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BD{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BE{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BF{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BG{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BH{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BI{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BJ{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BK{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BL{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BM{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BN{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BO{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BP{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BQ{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BR{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BS{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BT{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BU{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BV{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BW{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BX{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BY{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? BZ{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CA{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CB{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CC{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CD{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CE{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CF{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CG{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CH{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CI{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CJ{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CK{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CL{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CM{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CN{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CO{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CP{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CQ{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CR{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CS{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CT{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CU{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CV{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CW{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CX{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CY{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
+		public double? CZ{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 		/// <summary>
 		/// Returns the cached display value for the calling accessor. It returns null when the code
 		/// has never been cached, which the nullable cast turns into an empty cell rather than an
 		/// error.
 		/// </summary>
-		private object GG(MethodBase Method)
+		private object GetCachedValue(MethodBase Method)
 		{
 			// Strips the accessor prefix to get the column code, for example "get_BK" gives "BK".
 			// Both prefixes are stripped so that the getter and the setter resolve to the same
 			// key.
 			string MethodName = Method.Name.Replace("get_", "").Replace("set_", "");
-			if (DD.ContainsKey(MethodName)) return DD[MethodName];
+			if (Cache.ContainsKey(MethodName)) return Cache[MethodName];
 			else return null;
 		}
 		/// <summary>
-		/// Stores Value under the caller's column code and then refreshes all display copies. Cl
+		/// Stores Value under the caller's column code and then refreshes all display copies. Table
 		/// picks the table key in ColumnData. When it is null, the key is "S_C", which is the only
 		/// table this class registers.
 		/// </summary>
-		private void SS(MethodBase Method, object Value,string Cl = null)
+		private void StoreValue(MethodBase Method, object Value,string Table = null)
 		{
 			string MethodName = Method.Name.Replace("get_", "").Replace("set_", "");
 			// The write happens before UpdateProperty, because the refresh reads the stored values
 			// back through the Value_ properties. Reversing the order would copy the old value
-			// into DD and notify the grid with it.
-			ColumnData[Cl ?? "S_C"][MethodName] = Value;
+			// into Cache and notify the grid with it.
+			ColumnData[Table ?? "S_C"][MethodName] = Value;
 			// Refreshes every column, not just the one that was set. A single edit therefore
 			// raises a changing and changed pair for all 78 display properties.
 			UpdateProperty();
 		}
 		/// <summary>
-		/// Copies every stored Value_ property into its display copy in DD, and raises a change
+		/// Copies every stored Value_ property into its display copy in Cache, and raises a change
 		/// notification for each display name so the grid re-reads them. Properties are found by
 		/// reflection on the runtime type, so a subclass with its own Value_ properties has those
 		/// refreshed too.
@@ -559,13 +559,13 @@ namespace SfDataGridDemo
 					// "CQ". The display property must have exactly that name, or the notifications
 					// below point at a property that does not exist.
 					string Name = VV.Name.Replace("Value_", "");
-					// Changing is raised before DD is updated and Changed after it. That way,
+					// Changing is raised before Cache is updated and Changed after it. That way,
 					// listeners see the old value in the first event and the new value in the
 					// second.
 					OnPropertyChanging(Name);
 					// The value is read through the property getter. This means it goes through
 					// the Value_ cast from the stored object to double?.
-					DD[Name] = VV.GetValue(this);
+					Cache[Name] = VV.GetValue(this);
 					OnPropertyChanged(Name);
 				}
 			}

@@ -5,14 +5,14 @@ namespace SfDataGridDemo {
 /// <summary>
 /// This is one grid row of 78 nullable numeric cells, AA through CZ. The Value_ properties read and
 /// write ColumnData["S_D"] directly. The short-named properties are the bound ones: they read the
-/// DD cache and write through SS, which refreshes the whole row.
+/// Cache and write through StoreValue, which refreshes the whole row.
 /// </summary>
 public class S_D : TableData {
   /// <summary>
   /// This is the display cache read by the short properties AA through CZ. Only UpdateProperty
   /// fills it, so it can lag ColumnData until the next set.
   /// </summary>
-  private Dictionary<string, object> DD = new Dictionary<string, object>();
+  private Dictionary<string, object> Cache = new Dictionary<string, object>();
   public S_D() {
     // Creates the cell table for this row under "S_D", with every column key holding null, so the
     // Value_ getters can be read before each key has been written once.
@@ -343,350 +343,350 @@ public class S_D : TableData {
   /// separate keys.
   /// </summary>
   public double? AA {
-    // The value comes from DD, so it shows the state as of the last UpdateProperty, not
+    // The value comes from Cache, so it shows the state as of the last UpdateProperty, not
     // necessarily the current ColumnData.
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
     // The setter stores the value under "AA" and then refreshes all 78 cells, including this one.
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AB {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AC {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AD {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AE {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AF {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AG {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AH {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AI {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AJ {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AK {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AL {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AM {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AN {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AO {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AP {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AQ {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AR {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AS {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AT {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AU {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AV {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AW {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AX {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AY {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? AZ {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BA {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BB {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BC {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BD {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BE {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BF {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BG {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BH {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BI {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BJ {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BK {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BL {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BM {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BN {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BO {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BP {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BQ {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BR {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BS {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BT {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BU {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BV {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BW {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BX {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BY {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? BZ {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CA {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CB {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CC {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CD {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CE {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CF {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CG {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CH {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CI {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CJ {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CK {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CL {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CM {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CN {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CO {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CP {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CQ {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CR {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CS {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CT {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CU {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CV {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CW {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CX {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CY {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   public double? CZ {
-    get { return (double?)GG(MethodBase.GetCurrentMethod()); }
-    set { SS(MethodBase.GetCurrentMethod(), value); }
+    get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); }
+    set { StoreValue(MethodBase.GetCurrentMethod(), value); }
   }
   /// <summary>
-  /// Reads a cell from the DD cache, not from ColumnData. The key comes from the accessor's name
+  /// Reads a cell from Cache, not from ColumnData. The key comes from the accessor's name
   /// with its "get_" or "set_" prefix removed, so the getter of AB looks up "AB". Renaming one of
   /// the short properties therefore changes which cell it reads. If UpdateProperty has not filled a
   /// key yet, for example before the first set, the result is null rather than an exception.
   /// </summary>
-  private object GG(MethodBase Method) {
+  private object GetCachedValue(MethodBase Method) {
     // A property getter's name is "get_" plus the property name, so stripping the prefixes yields
     // the column key. This only holds when called directly from a property accessor of this class.
     string F = Method.Name.Replace("get_", "").Replace("set_", "");
-    if (DD.ContainsKey(F)) return DD[F];
+    if (Cache.ContainsKey(F)) return Cache[F];
     else return null;
   }
   /// <summary>
   /// Writes a cell and then refreshes every displayed cell. The column key comes from the accessor
-  /// name, the same way GG derives it, so the setter of AB writes "AB". Cl picks the table key
-  /// inside ColumnData and defaults to "S_D" when null.
+  /// name, the same way GetCachedValue derives it, so the setter of AB writes "AB". Table picks the
+  /// table key inside ColumnData and defaults to "S_D" when null.
   /// </summary>
-  private void SS(MethodBase Method, object Value, string Cl = null) {
+  private void StoreValue(MethodBase Method, object Value, string Table = null) {
     string F = Method.Name.Replace("get_", "").Replace("set_", "");
     // The value is stored as object. The Value_ getters cast it back to double?, so anything other
     // than a boxed double or null would make that cast throw on the next refresh.
-    ColumnData[Cl ?? "S_D"][F] = Value;
+    ColumnData[Table ?? "S_D"][F] = Value;
     // Every set refreshes all cells, not just the one written, so cells that read ColumnData
     // directly are re-notified as well.
     UpdateProperty();
   }
   /// <summary>
-  /// Copies every Value_ property into DD and raises a changing/changed pair for the matching short
-  /// name. With the 78 columns AA through CZ, one set raises 78 pairs. The order follows
+  /// Copies every Value_ property into Cache and raises a changing/changed pair for the matching
+  /// short name. With the 78 columns AA through CZ, one set raises 78 pairs. The order follows
   /// GetProperties, which does not promise declaration order. Called is not read here.
   /// </summary>
   public override void UpdateProperty(params int[] Called) {
@@ -694,15 +694,16 @@ public class S_D : TableData {
       // This matches any property whose name contains "Value_", not only those starting with it. A
       // new property with that text would be cached and notified too.
       if(R.Name.IndexOf("Value_") != -1) {
-        // This maps Value_AB to AB, the short name the grid binds to and the key GG reads from DD.
+        // This maps Value_AB to AB, the short name the grid binds to and the key GetCachedValue
+        // reads from Cache.
         string F = R.Name.Replace("Value_", "");
-        // Changing is raised before DD is updated and Changed after it, so a listener reading the
-        // short property sees the old value in the first event and the new one in the second.
+        // Changing is raised before Cache is updated and Changed after it, so a listener reading
+        // the short property sees the old value in the first event and the new one in the second.
         OnPropertyChanging(F);
         // This calls every Value_ getter, so all 78 keys must already exist in ColumnData["S_D"].
         // Otherwise the getter's KeyNotFoundException surfaces here, wrapped by reflection, and
         // the setter that started the refresh fails after its value was already stored.
-        DD[F] = R.GetValue(this);
+        Cache[F] = R.GetValue(this);
         OnPropertyChanged(F);
       }
     }

@@ -6,7 +6,7 @@ namespace SfDataGridDemo
 /// <summary>
 /// Row with 78 nullable numeric cells, AA through CZ. Each cell has two faces. Value_XX reads and
 /// writes the live store in ColumnData under "S_E". The bare XX property is what the grid binds to,
-/// and it returns the snapshot held in DD.
+/// and it returns the snapshot held in Cache.
 /// </summary>
 public class S_E : TableData
 {
@@ -14,7 +14,7 @@ public class S_E : TableData
 /// Snapshot of cell values keyed by bare cell name, such as "AA" or "CZ". Only UpdateProperty fills
 /// it, so a key is absent until that method has run once.
 /// </summary>
-private Dictionary<string, object> DD = new Dictionary<string, object>();
+private Dictionary<string, object> Cache = new Dictionary<string, object>();
 #region ADC
 public S_E()
 {
@@ -270,273 +270,273 @@ set { ColumnData["S_E"]["CZ"] = value; } }
 /// Each bare property finds its cell key from its own accessor name at run time. Renaming one moves
 /// it to a different key, so the name must stay equal to the suffix of the matching Value_
 /// property. For example, writing 2.5 to AB stores ColumnData["S_E"]["AB"] = 2.5 and refreshes
-/// every cell, after which AB returns 2.5 from DD.
+/// every cell, after which AB returns 2.5 from Cache.
 /// </summary>
 public double? AA
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AB
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AC
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AD
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AE
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AF
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AG
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AH
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AI
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AJ
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AK
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AL
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AM
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AN
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AO
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AP
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AQ
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AR
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AS
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AT
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AU
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AV
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AW
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AX
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AY
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? AZ
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BA
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BB
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BC
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BD
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BE
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BF
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BG
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BH
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BI
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BJ
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BK
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BL
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BM
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BN
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BO
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BP
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BQ
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BR
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BS
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BT
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BU
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BV
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BW
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BX
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BY
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? BZ
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CA
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CB
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CC
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CD
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CE
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CF
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CG
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CH
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CI
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CJ
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CK
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CL
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CM
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CN
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CO
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CP
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CQ
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CR
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CS
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CT
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CU
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CV
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CW
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CX
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CY
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 public double? CZ
-{ get { return (double?)GG(MethodBase.GetCurrentMethod()); } 
-set { SS(MethodBase.GetCurrentMethod(), value); } }
+{ get { return (double?)GetCachedValue(MethodBase.GetCurrentMethod()); } 
+set { StoreValue(MethodBase.GetCurrentMethod(), value); } }
 
 
 /// <summary>
 /// Returns the snapshot for the calling accessor. It returns null while UpdateProperty has not yet
 /// stored that key, so a row that has never been refreshed shows every cell empty.
 /// </summary>
-object GG(MethodBase Method)
+object GetCachedValue(MethodBase Method)
 {
 // Stripping both prefixes lets the getter and setter share one helper: "get_CZ" and "set_CZ" both
 // give "CZ".
 string S = Method.Name.Replace("get_", "").Replace("set_", "");
-if (DD.ContainsKey(S)) return DD[S];
+if (Cache.ContainsKey(S)) return Cache[S];
 else return null;
 }
 /// <summary>
-/// Cl selects the column store, and null falls back to "S_E". The bare setters never pass it, so
+/// Table selects the column store, and null falls back to "S_E". The bare setters never pass it, so
 /// they always write to "S_E".
 /// </summary>
-void SS(MethodBase Method, object Value,string Cl = null)
+void StoreValue(MethodBase Method, object Value,string Table = null)
 {
 string S = Method.Name.Replace("get_", "").Replace("set_", "");
-// The value goes into the live store, not into DD, so the bare getter sees it only after the
+// The value goes into the live store, not into Cache, so the bare getter sees it only after the
 // refresh below. Null is stored as it is and reads back as an empty cell.
-ColumnData[Cl ?? "S_E"][S] = Value;
+ColumnData[Table ?? "S_E"][S] = Value;
 // This refreshes all cells, not just the one written. One edit rereads every Value_ property and
 // raises 78 changing/changed pairs.
 UpdateProperty();
 }
 #endregion
 /// <summary>
-/// Copies every Value_ property into DD and notifies the grid under the bare name. Any public
+/// Copies every Value_ property into Cache and notifies the grid under the bare name. Any public
 /// property whose name contains "Value_" takes part, including ones inherited from TableData.
 /// </summary>
 public override void UpdateProperty(params int[] Called)
@@ -545,18 +545,18 @@ public override void UpdateProperty(params int[] Called)
 // enough to have it refreshed here.
 foreach (var P in GetType().GetProperties())
 {
-// Bare properties are skipped, since their getters only return what DD already holds.
+// Bare properties are skipped, since their getters only return what Cache already holds.
 if (P.Name.IndexOf("Value_") != -1)
 {
-// For example, "Value_BQ" becomes "BQ", the key that GG looks up and the name the grid is notified
-// with.
+// For example, "Value_BQ" becomes "BQ", the key that GetCachedValue looks up and the name the grid
+// is notified with.
 string S = P.Name.Replace("Value_", "");
-// Changing is raised before DD is written and Changed after it. Handlers of the first still see
+// Changing is raised before Cache is written and Changed after it. Handlers of the first still see
 // the old value through the bare getter, and handlers of the second see the new one.
 OnPropertyChanging(S);
 // Each Value_ getter returns double?, so what lands here is either null or a boxed double. Either
 // one passes the (double?) cast in the bare getter.
-DD[S] = P.GetValue(this);
+Cache[S] = P.GetValue(this);
 OnPropertyChanged(S);
 }
 }

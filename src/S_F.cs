@@ -6,7 +6,7 @@ namespace SfDataGridDemo
 	/// <summary>
 	/// Row type for the grid that keeps every column twice. The Value_ properties are the stored
 	/// values in ColumnData["S_F"]. The two-letter properties are the displayed values, read from
-	/// the DD cache. The two sets are linked only by name: AA pairs with Value_AA, and so on.
+	/// Cache. The two sets are linked only by name: AA pairs with Value_AA, and so on.
 	/// Renaming either side of a pair breaks the link without any compiler error.
 	/// </summary>
 	public class S_F : TableData
@@ -16,14 +16,14 @@ namespace SfDataGridDemo
 		/// inside UpdateProperty, so it holds whatever the Value_ properties were at the last
 		/// refresh.
 		/// </summary>
-		Dictionary<string, object> DD = new Dictionary<string, object>();
+		Dictionary<string, object> Cache = new Dictionary<string, object>();
 		/// <summary>
 		/// Creates the store for this row, with every column key present and holding null.
 		/// </summary>
 		public S_F()
 		{
-			// All Value_ accessors read and write this inner dictionary under the "S_F" key. SS
-			// uses the same key whenever it is called without Cl.
+			// All Value_ accessors read and write this inner dictionary under the "S_F" key.
+			// StoreValue uses the same key whenever it is called without Table.
 			ColumnData["S_F"] = new Dictionary<string, object>();
 			RegisterColumns("S_F");
 		}
@@ -111,102 +111,102 @@ namespace SfDataGridDemo
 		public double? Value_CY { get { return (double?)ColumnData["S_F"]["CY"]; } set { ColumnData["S_F"]["CY"] = value; } }
 		public double? Value_CZ { get { return (double?)ColumnData["S_F"]["CZ"]; } set { ColumnData["S_F"]["CZ"] = value; } }
 		/// <summary>
-		/// The getter returns the cached DD entry, not ColumnData. It gives null until
-		/// UpdateProperty has run at least once after construction. Inside an accessor,
-		/// GetCurrentMethod yields "get_AA" or "set_AA". GG and SS remove those prefixes to get the
-		/// key "AA", so the property name itself is the key. Setting AA writes
-		/// ColumnData["S_F"]["AA"] and then refreshes every column. A single assignment therefore
-		/// raises PropertyChanging and PropertyChanged for all 78 columns, not just AA.
+		/// The getter returns the Cache entry, not ColumnData. It gives null until UpdateProperty
+		/// has run at least once after construction. Inside an accessor, GetCurrentMethod yields
+		/// "get_AA" or "set_AA". GetCachedValue and StoreValue remove those prefixes to get the key
+		/// "AA", so the property name itself is the key. Setting AA writes ColumnData["S_F"]["AA"]
+		/// and then refreshes every column. A single assignment therefore raises PropertyChanging
+		/// and PropertyChanged for all 78 columns, not just AA.
 		/// </summary>
-		public double? AA { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AA { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
 		/// <summary>
 		/// The same pattern as AA applies to every two-letter column down to CZ. A new column needs
 		/// both a Value_ property and a matching two-letter property. Without the Value_ property,
-		/// UpdateProperty never fills DD for that name, and the getter keeps returning null.
+		/// UpdateProperty never fills Cache for that name, and the getter keeps returning null.
 		/// </summary>
-		public double? AB { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AC { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AD { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AE { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AF { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AG { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AH { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AI { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AJ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AK { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AL { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AM { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AN { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AO { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AP { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AQ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AR { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AS { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AT { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AU { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AV { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AW { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AX { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AY { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? AZ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BA { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BB { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BC { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BD { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BE { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BF { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BG { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BH { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BI { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BJ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BK { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BL { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BM { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BN { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BO { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BP { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BQ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BR { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BS { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BT { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BU { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BV { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BW { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BX { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BY { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? BZ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CA { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CB { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CC { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CD { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CE { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CF { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CG { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CH { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CI { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CJ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CK { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CL { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CM { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CN { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CO { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CP { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CQ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CR { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CS { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CT { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CU { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CV { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CW { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CX { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CY { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
-		public double? CZ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AB { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AC { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AD { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AE { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AF { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AG { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AH { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AI { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AJ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AK { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AL { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AM { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AN { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AO { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AP { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AQ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AR { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AS { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AT { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AU { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AV { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AW { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AX { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AY { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? AZ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BA { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BB { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BC { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BD { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BE { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BF { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BG { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BH { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BI { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BJ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BK { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BL { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BM { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BN { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BO { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BP { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BQ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BR { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BS { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BT { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BU { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BV { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BW { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BX { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BY { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? BZ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CA { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CB { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CC { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CD { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CE { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CF { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CG { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CH { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CI { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CJ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CK { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CL { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CM { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CN { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CO { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CP { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CQ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CR { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CS { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CT { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CU { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CV { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CW { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CX { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CY { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+		public double? CZ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
 		//End Variables
 
 		// Get property
-		object GG(System.Reflection.MethodBase Method) { var Key = Method.Name.Replace("get_", "").Replace("set_", ""); if (DD.ContainsKey(Key)) return DD[Key]; else return null; }
+		object GetCachedValue(System.Reflection.MethodBase Method) { var Key = Method.Name.Replace("get_", "").Replace("set_", ""); if (Cache.ContainsKey(Key)) return Cache[Key]; else return null; }
 		// Set property
-		void SS(System.Reflection.MethodBase Method, object Value, string Cl = null) { var Key = Method.Name.Replace("get_", "").Replace("set_", ""); ColumnData[Cl ?? "S_F"][Key] = Value; UpdateProperty(); }
+		void StoreValue(System.Reflection.MethodBase Method, object Value, string Table = null) { var Key = Method.Name.Replace("get_", "").Replace("set_", ""); ColumnData[Table ?? "S_F"][Key] = Value; UpdateProperty(); }
 		// Update under-lying properties for Excel2Service classes
 		public override void UpdateProperty(params int[] Called)
 		{
@@ -216,14 +216,14 @@ namespace SfDataGridDemo
 			foreach (var f in this.GetType().GetProperties())
 			{
 				// The match looks for "Value_" anywhere in the name, not only at the start. Any
-				// future property whose name contains that text will also be copied into DD and
+				// future property whose name contains that text will also be copied into Cache and
 				// announced.
 				if (f.Name.IndexOf("Value_") != -1)
 				{
 					// For example, "Value_BC" gives "BC", the name of the displayed property that
 					// the grid binds to. That name is what gets raised below.
 					var PropName = f.Name.Replace("Value_", "");
-					// Changing is raised before DD is updated, so handlers still read the old
+					// Changing is raised before Cache is updated, so handlers still read the old
 					// displayed value. Changed is raised after the write, so handlers then read
 					// the new one. Swapping these steps would give handlers the wrong value in one
 					// of the two events.
@@ -231,7 +231,7 @@ namespace SfDataGridDemo
 					// Reads the stored value through reflection and caches it, boxed. A null
 					// stored value becomes a null entry, and the displayed getter then returns
 					// null.
-					DD[PropName] = f.GetValue(this);
+					Cache[PropName] = f.GetValue(this);
 					// Raised for each column whether or not its value changed. Consumers must
 					// tolerate repeated notifications that carry the same value.
 					OnPropertyChanged(PropName);

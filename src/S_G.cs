@@ -5,10 +5,10 @@ namespace SfDataGridDemo
 {
     /// <summary>
     /// Each of the 78 cell codes, AA through CZ, appears twice. Value_XX reads and writes the
-    /// per-table store ColumnData["S_G"] directly. The plain XX property reads the copy in DD and
-    /// writes through SS, which updates the store and then refreshes every cell and raises the
-    /// change notifications. Both properties for one code share a single store key, so the
-    /// two-letter part of their names must stay identical.
+    /// per-table store ColumnData["S_G"] directly. The plain XX property reads the copy in Cache
+    /// and writes through StoreValue, which updates the store and then refreshes every cell and
+    /// raises the change notifications. Both properties for one code share a single store key, so
+    /// the two-letter part of their names must stay identical.
     /// </summary>
     public class S_G : TableData
     {
@@ -18,14 +18,14 @@ namespace SfDataGridDemo
         /// Value_ property directly changes the store but neither this copy nor any listener until
         /// UpdateProperty next runs.
         /// </summary>
-        private Dictionary<string, object> DD = new Dictionary<string, object>();
+        private Dictionary<string, object> Cache = new Dictionary<string, object>();
 
         public S_G()
         {
             // Installs an empty store for table "S_G", replacing any entry already under that key.
-            // The same literal is used by every Value_ property and as the default in SS, so all
-            // must change together. Its indexer throws KeyNotFoundException for a missing code, so
-            // every code starts out present, holding null.
+            // The same literal is used by every Value_ property and as the default in StoreValue,
+            // so all must change together. Its indexer throws KeyNotFoundException for a missing
+            // code, so every code starts out present, holding null.
             ColumnData["S_G"] = new Dictionary<string, object>();
             RegisterColumns("S_G");
         }
@@ -346,359 +346,359 @@ namespace SfDataGridDemo
         /// <summary>
         /// Double csz AA
         /// </summary>
-        public double? AA { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AA { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AB
         /// </summary>
-        public double? AB { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AB { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AC
         /// </summary>
-        public double? AC { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AC { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AD
         /// </summary>
-        public double? AD { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AD { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AE
         /// </summary>
-        public double? AE { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AE { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AF
         /// </summary>
-        public double? AF { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AF { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AG
         /// </summary>
-        public double? AG { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AG { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AH
         /// </summary>
-        public double? AH { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AH { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AI
         /// </summary>
-        public double? AI { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AI { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AJ
         /// </summary>
-        public double? AJ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AJ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AK
         /// </summary>
-        public double? AK { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AK { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AL
         /// </summary>
-        public double? AL { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AL { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AM
         /// </summary>
-        public double? AM { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AM { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AN
         /// </summary>
-        public double? AN { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AN { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AO
         /// </summary>
-        public double? AO { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AO { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AP
         /// </summary>
-        public double? AP { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AP { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AQ
         /// </summary>
-        public double? AQ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AQ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AR
         /// </summary>
-        public double? AR { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AR { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AS
         /// </summary>
-        public double? AS { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AS { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AT
         /// </summary>
-        public double? AT { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AT { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AU
         /// </summary>
-        public double? AU { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AU { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AV
         /// </summary>
-        public double? AV { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AV { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AW
         /// </summary>
-        public double? AW { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AW { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AX
         /// </summary>
-        public double? AX { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AX { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AY
         /// </summary>
-        public double? AY { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AY { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz AZ
         /// </summary>
-        public double? AZ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? AZ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BA
         /// </summary>
-        public double? BA { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BA { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BB
         /// </summary>
-        public double? BB { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BB { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BC
         /// </summary>
-        public double? BC { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BC { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BD
         /// </summary>
-        public double? BD { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BD { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BE
         /// </summary>
-        public double? BE { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BE { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BF
         /// </summary>
-        public double? BF { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BF { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BG
         /// </summary>
-        public double? BG { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BG { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BH
         /// </summary>
-        public double? BH { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BH { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BI
         /// </summary>
-        public double? BI { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BI { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BJ
         /// </summary>
-        public double? BJ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BJ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BK
         /// </summary>
-        public double? BK { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BK { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BL
         /// </summary>
-        public double? BL { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BL { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BM
         /// </summary>
-        public double? BM { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BM { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BN
         /// </summary>
-        public double? BN { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BN { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BO
         /// </summary>
-        public double? BO { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BO { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BP
         /// </summary>
-        public double? BP { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BP { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BQ
         /// </summary>
-        public double? BQ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BQ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BR
         /// </summary>
-        public double? BR { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BR { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BS
         /// </summary>
-        public double? BS { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BS { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BT
         /// </summary>
-        public double? BT { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BT { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BU
         /// </summary>
-        public double? BU { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BU { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BV
         /// </summary>
-        public double? BV { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BV { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BW
         /// </summary>
-        public double? BW { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BW { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BX
         /// </summary>
-        public double? BX { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BX { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BY
         /// </summary>
-        public double? BY { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BY { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz BZ
         /// </summary>
-        public double? BZ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? BZ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CA
         /// </summary>
-        public double? CA { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CA { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CB
         /// </summary>
-        public double? CB { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CB { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CC
         /// </summary>
-        public double? CC { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CC { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CD
         /// </summary>
-        public double? CD { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CD { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CE
         /// </summary>
-        public double? CE { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CE { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CF
         /// </summary>
-        public double? CF { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CF { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CG
         /// </summary>
-        public double? CG { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CG { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CH
         /// </summary>
-        public double? CH { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CH { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CI
         /// </summary>
-        public double? CI { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CI { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CJ
         /// </summary>
-        public double? CJ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CJ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CK
         /// </summary>
-        public double? CK { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CK { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CL
         /// </summary>
-        public double? CL { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CL { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CM
         /// </summary>
-        public double? CM { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CM { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CN
         /// </summary>
-        public double? CN { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CN { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CO
         /// </summary>
-        public double? CO { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CO { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CP
         /// </summary>
-        public double? CP { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CP { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CQ
         /// </summary>
-        public double? CQ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CQ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CR
         /// </summary>
-        public double? CR { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CR { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CS
         /// </summary>
-        public double? CS { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CS { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CT
         /// </summary>
-        public double? CT { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CT { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CU
         /// </summary>
-        public double? CU { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CU { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CV
         /// </summary>
-        public double? CV { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CV { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CW
         /// </summary>
-        public double? CW { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CW { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CX
         /// </summary>
-        public double? CX { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CX { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CY
         /// </summary>
-        public double? CY { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CY { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         /// <summary>
         /// Double csz CZ
         /// </summary>
-        public double? CZ { get { return (double?)GG(System.Reflection.MethodBase.GetCurrentMethod()); } set { SS(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
+        public double? CZ { get { return (double?)GetCachedValue(System.Reflection.MethodBase.GetCurrentMethod()); } set { StoreValue(System.Reflection.MethodBase.GetCurrentMethod(), value); } }
         
         /// <summary>
-        /// Getter shared by the plain properties. It reads DD, never the store, so it returns the
-        /// value as of the last UpdateProperty rather than the latest write.
+        /// Getter shared by the plain properties. It reads Cache, never the store, so it returns
+        /// the value as of the last UpdateProperty rather than the latest write.
         /// </summary>
-        private object GG(System.Reflection.MethodBase Method)
+        private object GetCachedValue(System.Reflection.MethodBase Method)
         {
             // The accessor of property AA is named "get_AA", so stripping the prefix leaves "AA",
-            // the key used in DD. Replace removes the text anywhere in the name, so a property
+            // the key used in Cache. Replace removes the text anywhere in the name, so a property
             // whose own name contained "get_" or "set_" would lose that part too.
             string PrName = Method.Name.Replace("get_", "").Replace("set_", "");
             // A code not yet copied by UpdateProperty yields null, the same as an empty cell, so a
             // row that has never been refreshed shows blanks instead of throwing. The caller's
             // cast of null to double? gives null.
-            if (DD.ContainsKey(PrName)) return DD[PrName]; else return null;
+            if (Cache.ContainsKey(PrName)) return Cache[PrName]; else return null;
         }
 
         /// <summary>
         /// Setter shared by the plain properties. The cell code is taken from the accessor passed
         /// in, so each caller must pass its own accessor, as the GetCurrentMethod calls do.
         /// </summary>
-        private void SS(System.Reflection.MethodBase Method, object Value, string Cl = null)
+        private void StoreValue(System.Reflection.MethodBase Method, object Value, string Table = null)
         {
             // "set_AB" becomes "AB". Stripping both prefixes lets the same line serve either
             // accessor.
             string PrName = Method.Name.Replace("get_", "").Replace("set_", "");
-            // Writes the store, not DD, so the plain getter keeps returning the old value until
+            // Writes the store, not Cache, so the plain getter keeps returning the old value until
             // the refresh below copies it across. The key is the same two-letter code the matching
             // Value_ property uses, so setting AA and setting Value_AA change the same cell. With
-            // Cl null the table "S_G" is used, and every call in this class leaves Cl null. The
-            // refresh reads only through the Value_ getters, which all use "S_G", so a value
-            // written under another table name would not reach DD.
-            ColumnData[Cl ?? "S_G"][PrName] = Value;
+            // a null Table the table "S_G" is used, and every call in this class leaves Table null.
+            // The refresh reads only through the Value_ getters, which all use "S_G", so a value
+            // written under another table name would not reach Cache.
+            ColumnData[Table ?? "S_G"][PrName] = Value;
             // Has to follow the store write, because this call is what copies the new value into
-            // DD and raises the notifications. It refreshes every cell, so one assignment costs a
-            // full pass over all 78 codes.
+            // Cache and raises the notifications. It refreshes every cell, so one assignment costs
+            // a full pass over all 78 codes.
             UpdateProperty();
         }
 
         /// <summary>
         /// Rebuilds the whole grid-facing copy in one pass. For every Value_ property it raises
-        /// Changing, copies the store value into DD, then raises Changed, all under the two-letter
-        /// name. On this class one call makes 78 reflective getter reads and raises 78 Changing and
-        /// 78 Changed notifications, including for cells whose value did not change.
+        /// Changing, copies the store value into Cache, then raises Changed, all under the
+        /// two-letter name. On this class one call makes 78 reflective getter reads and raises 78
+        /// Changing and 78 Changed notifications, including for cells whose value did not change.
         /// </summary>
         public override void UpdateProperty(params int[] Called)
         {
@@ -712,21 +712,21 @@ namespace SfDataGridDemo
                 // whatever name remains once it is removed.
                 if (Prop.Name.IndexOf("Value_") != -1)
                 {
-                    // Value_AA becomes AA, the name of the matching plain property, so DD keys and
-                    // notification names line up with the plain properties. Replace removes every
-                    // occurrence of "Value_", not just the first.
+                    // Value_AA becomes AA, the name of the matching plain property, so Cache keys
+                    // and notification names line up with the plain properties. Replace removes
+                    // every occurrence of "Value_", not just the first.
                     string PrName = Prop.Name.Replace("Value_", "");
-                    // Changing is raised before DD is updated, so a handler that reads the plain
+                    // Changing is raised before Cache is updated, so a handler that reads the plain
                     // property at this moment still gets the old value. Moving this below the
                     // assignment would give such handlers the new value instead.
                     OnPropertyChanging(PrName);
-                    // Copies one cell from the store into DD through its Value_ getter, which
+                    // Copies one cell from the store into Cache through its Value_ getter, which
                     // casts the stored object to double?. The store entry must exist and hold null
                     // or a boxed double. A code never written, or a boxed int, makes that getter
                     // throw, and GetValue passes the exception on wrapped in a
                     // TargetInvocationException.
-                    DD[PrName] = Prop.GetValue(this);                    
-                    // Changed is raised only after DD holds the new value, so anything that
+                    Cache[PrName] = Prop.GetValue(this);                    
+                    // Changed is raised only after Cache holds the new value, so anything that
                     // re-reads the plain property on this event sees the refreshed number.
                     OnPropertyChanged(PrName);
                 }

@@ -8,7 +8,7 @@ namespace SfDataGridDemo
     /// <summary>
     /// A grid row of 78 nullable numeric cells, AA through CZ. Value_XX properties read and write
     /// the raw cell in ColumnData["S_H"]. The bare-code properties are what the grid binds to, and
-    /// they go through the DD cache.
+    /// they go through Cache.
     /// </summary>
     public class S_H: TableData
     {
@@ -16,7 +16,7 @@ namespace SfDataGridDemo
         /// Display cache keyed by the bare column code, for example "AA". The outer properties read
         /// only from here, and only UpdateProperty fills it.
         /// </summary>
-        Dictionary<string, object> DD = new Dictionary<string, object>();
+        Dictionary<string, object> Cache = new Dictionary<string, object>();
 
         public S_H()
         {
@@ -439,397 +439,397 @@ namespace SfDataGridDemo
         /// </summary>
         public double? AA
         {
-          // This reads the DD cache filled by UpdateProperty, not ColumnData. Before the first
+          // This reads the Cache that UpdateProperty fills, not ColumnData. Before the first
           // refresh, or for a code never refreshed, it returns null.
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
           // The write goes to ColumnData under the stripped code and then triggers a full refresh.
           // The grid is notified through UpdateProperty and not by this setter itself.
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AB
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AC
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AD
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AE
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AF
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AG
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AH
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AI
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AJ
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AK
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AL
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AM
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AN
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AO
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AP
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AQ
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AR
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AS
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AT
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AU
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AV
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AW
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AX
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AY
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? AZ
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BA
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BB
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BC
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BD
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BE
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BF
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BG
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BH
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BI
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BJ
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BK
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BL
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BM
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BN
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BO
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BP
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BQ
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BR
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BS
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BT
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BU
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BV
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BW
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BX
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BY
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? BZ
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CA
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CB
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CC
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CD
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CE
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CF
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CG
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CH
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CI
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CJ
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CK
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CL
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CM
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CN
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CO
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CP
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CQ
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CR
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CS
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CT
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CU
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CV
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CW
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CX
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CY
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
         public double? CZ
         {
-          get { return (double?)G(MethodInfo.GetCurrentMethod()); }
-          set { S(MethodInfo.GetCurrentMethod(), value); }
+          get { return (double?)GetCachedValue(MethodInfo.GetCurrentMethod()); }
+          set { StoreValue(MethodInfo.GetCurrentMethod(), value); }
         }
 
         #endregion
@@ -838,7 +838,7 @@ namespace SfDataGridDemo
         /// Maps an accessor method back to its column code and returns the cached display value for
         /// it.
         /// </summary>
-        private object G(MethodBase Method)
+        private object GetCachedValue(MethodBase Method)
         {
 
           // The accessor's method name is "get_AA" or "set_AA", so stripping the prefix leaves the
@@ -847,25 +847,26 @@ namespace SfDataGridDemo
           string N = Method.Name.Replace("get_", "").Replace("set_", "");
           // A missing key yields null instead of throwing. A cell that was never cached reads as
           // empty in the grid.
-          if (DD.ContainsKey(N)) return DD[N];
+          if (Cache.ContainsKey(N)) return Cache[N];
           else return null;
 
         }
         /// <summary>
-        /// Stores a cell value under the accessor's column code in table Cl, then refreshes every
-        /// displayed value.
+        /// Stores a cell value under the accessor's column code in the table that Table names, then
+        /// refreshes every displayed value.
         /// </summary>
-        private void S(MethodBase Method, object Value, string Cl = null)
+        private void StoreValue(MethodBase Method, object Value, string Table = null)
         {
 
-          // The same prefix stripping as in G, so a setter and its getter always resolve to the
-          // same code.
+          // The same prefix stripping as in GetCachedValue, so a setter and its getter always
+          // resolve to the same code.
           string N = Method.Name.Replace("get_", "").Replace("set_", "");
 
-          // A null Cl writes to this row's own "S_H" table. Any other Cl must name a table already
-          // present in ColumnData, because indexing a missing table throws KeyNotFoundException.
-          // The key is the bare code, so Value_AA on this row sees the write at once.
-          ColumnData[Cl ?? "S_H"][N] = Value;
+          // A null Table writes to this row's own "S_H" table. Any other Table must name a table
+          // already present in ColumnData, because indexing a missing table throws
+          // KeyNotFoundException. The key is the bare code, so Value_AA on this row sees the write
+          // at once.
+          ColumnData[Table ?? "S_H"][N] = Value;
           // Every single cell write refreshes all 78 cells. That means 78 reflective reads and 156
           // notifications per assignment. One write to AA therefore also re-raises change events
           // for AB through CZ.
@@ -873,7 +874,7 @@ namespace SfDataGridDemo
         }
 
         /// <summary>
-        /// Copies every Value_ cell from ColumnData into the DD cache and raises change
+        /// Copies every Value_ cell from ColumnData into Cache and raises change
         /// notifications under the matching outer property name. The Called argument is not read
         /// here.
         /// </summary>
@@ -897,11 +898,11 @@ namespace SfDataGridDemo
               // on the first event still see the old value through the outer property, and
               // listeners on the second see the new one.
               OnPropertyChanging(N);
-              // DD is the only store the outer getters read. They show whatever was in ColumnData
-              // at the last refresh, not the live table value. Writing ColumnData directly or
-              // through a Value_ setter does not change what AA returns until UpdateProperty runs
-              // again.
-              DD[N] = Pr.GetValue(this);
+              // Cache is the only store the outer getters read. They show whatever was in
+              // ColumnData at the last refresh, not the live table value. Writing ColumnData
+              // directly or through a Value_ setter does not change what AA returns until
+              // UpdateProperty runs again.
+              Cache[N] = Pr.GetValue(this);
               // The refresh runs for every Value_ property in declaration order from
               // GetProperties. If one read throws part way, the cells before it are already
               // updated and notified and the rest are not.

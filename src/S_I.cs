@@ -16,7 +16,7 @@ namespace SfDataGridDemo
 		/// The short bindable properties read only from here. It is refilled completely by
 		/// UpdateProperty.
 		/// </summary>
-		private Dictionary<string, object> DD = new Dictionary<string, object>();
+		private Dictionary<string, object> Cache = new Dictionary<string, object>();
 		
 		public S_I()
 		{
@@ -670,637 +670,637 @@ namespace SfDataGridDemo
 				// GetCurrentMethod is called inside the accessor itself so the reported name is
 				// "get_AA". Moving this call into a shared helper would report the helper's name
 				// instead, and the lookup key would no longer be "AA".
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				// Passes the accessor so SS can derive the key "AA" from "set_AA". The value is
-				// stored first and every column is refreshed afterwards.
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				// Passes the accessor so StoreValue can derive the key "AA" from "set_AA". The
+				// value is stored first and every column is refreshed afterwards.
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AB { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AC { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AD { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AE { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AF { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AG { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AH { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AI { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AJ { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AK { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AL { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AM { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AN { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AO { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AP { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AQ { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AR { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AS { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AT { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AU { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AV { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AW { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AX { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AY { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? AZ { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BA { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BB { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BC { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BD { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BE { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BF { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BG { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BH { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BI { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BJ { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BK { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BL { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BM { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BN { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BO { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BP { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BQ { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BR { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BS { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BT { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BU { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BV { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BW { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BX { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BY { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? BZ { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CA { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CB { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CC { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CD { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CE { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CF { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CG { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CH { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CI { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CJ { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CK { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CL { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CM { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CN { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CO { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CP { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CQ { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CR { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CS { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CT { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CU { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CV { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CW { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CX { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CY { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 		public double? CZ { 
 			get {
-				return (double?)GG(System.Reflection.MethodInfo.GetCurrentMethod());
+				return (double?)GetCachedValue(System.Reflection.MethodInfo.GetCurrentMethod());
 			}
 			set {
-				SS(System.Reflection.MethodInfo.GetCurrentMethod(), value);
+				StoreValue(System.Reflection.MethodInfo.GetCurrentMethod(), value);
 			}
 		}
 	
 		/// <summary>
-		/// Reads a short property from the DD cache, not from ColumnData. A value written to the
+		/// Reads a short property from Cache, not from ColumnData. A value written to the
 		/// store stays invisible here until UpdateProperty copies it over. A name that has never
 		/// been cached returns null, which casts to an empty double? rather than failing.
 		/// </summary>
-		private object GG(System.Reflection.MethodBase Method)
+		private object GetCachedValue(System.Reflection.MethodBase Method)
 		{
 			// Turns an accessor name into its property name, for example "get_AB" into "AB". Both
 			// prefixes are stripped so the same helper works for getters and setters. The result
@@ -1309,22 +1309,22 @@ namespace SfDataGridDemo
 			string PropertyName = Method.Name.Replace("get_","").Replace("set_","");
 			// Returns the cached object as it was boxed when copied. The caller's cast to double?
 			// relies on the store holding doubles or nulls.
-			if(DD.ContainsKey(PropertyName)) return DD[PropertyName]; else return null;
+			if(Cache.ContainsKey(PropertyName)) return Cache[PropertyName]; else return null;
 		}
 		/// <summary>
-		/// Writes a short property into the store and then refreshes every column. Cl chooses which
-		/// ColumnData table receives the write. When it is null the write goes to "S_I", the same
-		/// table the "Value_" getters read. That shared table is what makes the new value come back
-		/// through the cache after UpdateProperty runs.
+		/// Writes a short property into the store and then refreshes every column. Table chooses
+		/// which ColumnData table receives the write. When it is null the write goes to "S_I", the
+		/// same table the "Value_" getters read. That shared table is what makes the new value come
+		/// back through the cache after UpdateProperty runs.
 		/// </summary>
-		private void SS(System.Reflection.MethodBase Method, object Value, string Cl = null)
+		private void StoreValue(System.Reflection.MethodBase Method, object Value, string Table = null)
 		{
-			// Uses the same prefix stripping as GG, so a setter and its getter always agree on the
-			// key.
+			// Uses the same prefix stripping as GetCachedValue, so a setter and its getter always
+			// agree on the key.
 			string PropertyName = Method.Name.Replace("get_","").Replace("set_","");
 			// The key is the bare column name, for example "AB". That is the same key Value_AB
 			// reads, so setting AB and then reading Value_AB returns the same object.
-			ColumnData[Cl ?? "S_I"][PropertyName] = Value;
+			ColumnData[Table ?? "S_I"][PropertyName] = Value;
 			// Without this refresh the cache would keep the old value, and the grid would get no
 			// change notification for the column just edited.
 			UpdateProperty();
@@ -1332,10 +1332,10 @@ namespace SfDataGridDemo
 		/// <summary>
 		/// Rebuilds the cache from the store and raises change notifications for the short
 		/// properties. It scans every public property whose name contains "Value_" and strips that
-		/// prefix. So "Value_AB" refreshes DD["AB"] and notifies "AB", which is the name the grid
-		/// binds to. The short property and its "Value_" twin must therefore keep matching names. A
-		/// twin that is missing or misspelled means its column never updates on screen. All 78
-		/// columns are refreshed on every call, not just the one that changed. A single edit
+		/// prefix. So "Value_AB" refreshes Cache["AB"] and notifies "AB", which is the name the
+		/// grid binds to. The short property and its "Value_" twin must therefore keep matching
+		/// names. A twin that is missing or misspelled means its column never updates on screen.
+		/// All 78 columns are refreshed on every call, not just the one that changed. A single edit
 		/// therefore raises 78 PropertyChanging and 78 PropertyChanged events.
 		/// </summary>
 		public override void UpdateProperty(params int[] Called)
@@ -1358,7 +1358,7 @@ namespace SfDataGridDemo
 					// code. OnPropertyChanging runs before this assignment and OnPropertyChanged
 					// after it. Listeners therefore see the old cached value first and the new one
 					// second. Swapping these steps would hand both events the same value.
-					DD[PropertyName] = PP.GetValue(this);
+					Cache[PropertyName] = PP.GetValue(this);
 					OnPropertyChanged(PropertyName);
 				}
 			}

@@ -5,7 +5,7 @@ namespace SfDataGridDemo
     /// <summary>
     /// A row holding 78 nullable numeric columns, AA to CZ, in two layers. The Value_ properties
     /// read and write the stored values in ColumnData["S_J"] directly and raise nothing. The
-    /// short-named properties read the display cache DD and write through SS, which stores the
+    /// short-named properties read Cache and write through StoreValue, which stores the
     /// value, refreshes the cache and raises notifications for every column. A bound grid sees a
     /// change only when it goes through a short name or when UpdateProperty is called.
     /// </summary>
@@ -15,7 +15,7 @@ namespace SfDataGridDemo
         /// Display cache keyed by the bare column name, such as "AA". In this class only
         /// UpdateProperty writes it, so it holds the values as of the last refresh.
         /// </summary>
-        private Dictionary<string, object> DD = new Dictionary<string, object>();
+        private Dictionary<string, object> Cache = new Dictionary<string, object>();
         public S_J()
         {
             // Every accessor indexes ColumnData["S_J"], so this entry has to exist before any of
@@ -40,7 +40,7 @@ namespace SfDataGridDemo
             }
             set
             {
-                // Writes the stored value only. DD and the AA getter are not updated, and no
+                // Writes the stored value only. Cache and the AA getter are not updated, and no
                 // notification is raised, until UpdateProperty runs. The same holds for every
                 // Value_ setter below.
                 ColumnData["S_J"]["AA"] = value;
@@ -895,869 +895,869 @@ namespace SfDataGridDemo
         }
         /// <summary>
         /// Display property for column AA, the name a grid column binds to. The getter returns the
-        /// cached value from DD; the setter stores the value under "AA" and refreshes all columns.
-        /// Every short property down to CZ follows this pattern. The property name itself is the
-        /// column key, so renaming it moves the value to a different key.
+        /// cached value from Cache; the setter stores the value under "AA" and refreshes all
+        /// columns. Every short property down to CZ follows this pattern. The property name itself
+        /// is the column key, so renaming it moves the value to a different key.
         /// </summary>
         public double? AA
         {
             get
             {
-                // GetCurrentMethod yields the get_AA accessor, so GG looks up "AA" without a
-                // string literal that could drift away from the property name.
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                // GetCurrentMethod yields the get_AA accessor, so GetCachedValue looks up "AA"
+                // without a string literal that could drift away from the property name.
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                // Passes a null table name, so SS writes into this class's own table "S_J".
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                // Passes a null table name, so StoreValue writes into this class's own table "S_J".
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AB
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AC
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AD
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AE
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AF
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AG
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AH
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AI
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AJ
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AK
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AL
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AM
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AN
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AO
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AP
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AQ
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AR
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AS
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AT
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AU
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AV
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AW
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AX
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AY
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? AZ
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BA
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BB
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BC
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BD
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BE
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BF
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BG
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BH
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BI
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BJ
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BK
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BL
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BM
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BN
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BO
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BP
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BQ
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BR
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BS
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BT
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BU
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BV
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BW
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BX
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BY
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? BZ
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CA
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CB
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CC
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CD
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CE
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CF
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CG
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CH
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CI
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CJ
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CK
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CL
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CM
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CN
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CO
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CP
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CQ
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CR
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CS
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CT
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CU
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CV
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CW
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CX
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CY
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         public double? CZ
         {
             get
             {
-                return (double?)GG(MethodInfo.GetCurrentMethod());
+                return (double?)GetCachedValue(MethodInfo.GetCurrentMethod());
             }
             set
             {
-                SS(MethodInfo.GetCurrentMethod(), value, null);
+                StoreValue(MethodInfo.GetCurrentMethod(), value, null);
             }
         }
         /// <summary>
@@ -1765,15 +1765,15 @@ namespace SfDataGridDemo
         /// It stays null until UpdateProperty has filled that key. After a write through a Value_
         /// setter, it keeps returning the older value until the next refresh.
         /// </summary>
-        private object GG(MethodBase Method)
+        private object GetCachedValue(MethodBase Method)
         {
             // The accessor's method name is "get_AA" or "set_AA", and stripping both prefixes
             // gives the column key; for example "set_CZ" becomes "CZ". Replace acts on every
             // occurrence, not just a leading one, so property names must not contain "get_" or
             // "set_" anywhere.
             string propertyName = Method.Name.Replace("get_", "").Replace("set_", "");
-            if (DD.ContainsKey(propertyName))
-                return DD[propertyName];
+            if (Cache.ContainsKey(propertyName))
+                return Cache[propertyName];
             // A missing key gives null, which the short getters turn into an empty double?. A row
             // that was never refreshed therefore shows every column as empty instead of throwing.
             return null;
@@ -1783,23 +1783,23 @@ namespace SfDataGridDemo
         /// Value arrives boxed from a double?, so it is either null or a boxed double, which is
         /// exactly what the Value_ getters can unbox.
         /// </summary>
-        private void SS(MethodBase Method, object Value, string Cl = null)
+        private void StoreValue(MethodBase Method, object Value, string Table = null)
         {
-            // Same name derivation as in GG; for example "set_AB" gives "AB", the key that
-            // Value_AB reads.
+            // Same name derivation as in GetCachedValue; for example "set_AB" gives "AB", the key
+            // that Value_AB reads.
             string propertyName = Method.Name.Replace("get_", "").Replace("set_", "");
             // Writes straight into the table dictionary that the Value_ getters read; the indexer
-            // adds the key on the first write and overwrites it afterwards. A null Cl means this
+            // adds the key on the first write and overwrites it afterwards. A null Table means this
             // class's own table "S_J", which is the only table UpdateProperty reads back. A value
-            // stored under any other table name never reaches DD.
-            ColumnData[Cl ?? "S_J"][propertyName] = Value;
-            // Must come after the write, because the refresh copies the stored values into DD. If
-            // it ran first, this column's short getter would keep returning the previous value and
-            // the notification would carry that old value.
+            // stored under any other table name never reaches Cache.
+            ColumnData[Table ?? "S_J"][propertyName] = Value;
+            // Must come after the write, because the refresh copies the stored values into Cache.
+            // If it ran first, this column's short getter would keep returning the previous value
+            // and the notification would carry that old value.
             UpdateProperty();
         }
         /// <summary>
-        /// Refreshes the display cache DD from the stored values and raises a changing and a
+        /// Refreshes Cache from the stored values and raises a changing and a
         /// changed notification for every column. It walks all Value_ properties, so for AA to CZ
         /// one call reads 78 values and raises 78 pairs of notifications. This happens even when
         /// only one column was set, or when no value differs at all.
@@ -1818,20 +1818,20 @@ namespace SfDataGridDemo
                 if (property.Name.IndexOf("Value_") != -1)
                 {
                     // Strips the prefix to get the short name, so "Value_BK" becomes "BK". That
-                    // short name is both the DD key the BK getter looks up and the name the
+                    // short name is both the Cache key the BK getter looks up and the name the
                     // notifications carry. The Value_ suffix and the short property name must
                     // therefore stay identical.
                     string name = property.Name.Replace("Value_", "");
-                    // Changing is raised before DD is overwritten and Changed after it. A listener
-                    // therefore sees the old cached value in the first event and the new one in
-                    // the second; swapping the order would give both events the same value.
+                    // Changing is raised before Cache is overwritten and Changed after it. A
+                    // listener therefore sees the old cached value in the first event and the new
+                    // one in the second; swapping the order would give both events the same value.
                     this.OnPropertyChanging(name);
                     // Reads through the Value_ getter, which looks the column up by key in the
                     // table dictionary. If that key has never been written, the Dictionary indexer
                     // throws KeyNotFoundException, and reflection wraps it in a
                     // TargetInvocationException. So every column key from AA to CZ must already be
                     // in ColumnData["S_J"] before this loop runs.
-                    DD[name] = property.GetValue(this);
+                    Cache[name] = property.GetValue(this);
                     this.OnPropertyChanged(name);
                 }
             }
