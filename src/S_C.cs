@@ -521,8 +521,8 @@ namespace SfDataGridDemo
 			// Strips the accessor prefix to get the column code, for example "get_BK" gives "BK".
 			// Both prefixes are stripped so that the getter and the setter resolve to the same
 			// key.
-			string MethodName = Method.Name.Replace("get_", "").Replace("set_", "");
-			if (Cache.ContainsKey(MethodName)) return Cache[MethodName];
+			string PropertyName = Method.Name.Replace("get_", "").Replace("set_", "");
+			if (Cache.ContainsKey(PropertyName)) return Cache[PropertyName];
 			else return null;
 		}
 		/// <summary>
@@ -532,11 +532,11 @@ namespace SfDataGridDemo
 		/// </summary>
 		private void StoreValue(MethodBase Method, object Value,string Table = null)
 		{
-			string MethodName = Method.Name.Replace("get_", "").Replace("set_", "");
+			string PropertyName = Method.Name.Replace("get_", "").Replace("set_", "");
 			// The write happens before UpdateProperty, because the refresh reads the stored values
 			// back through the Value_ properties. Reversing the order would copy the old value
 			// into Cache and notify the grid with it.
-			ColumnData[Table ?? "S_C"][MethodName] = Value;
+			ColumnData[Table ?? "S_C"][PropertyName] = Value;
 			// Refreshes every column, not just the one that was set. A single edit therefore
 			// raises a changing and changed pair for all 78 display properties.
 			UpdateProperty();
@@ -549,23 +549,23 @@ namespace SfDataGridDemo
 		/// </summary>
 		public override void UpdateProperty(params int[] Called)
 		{
-			foreach (PropertyInfo VV in GetType().GetProperties())
+			foreach (PropertyInfo Info in GetType().GetProperties())
 			{
 				// IndexOf matches "Value_" anywhere in the name, not only as a prefix. Any
 				// property whose name contains it is treated as a stored column.
-				if (VV.Name.IndexOf("Value_") != -1)
+				if (Info.Name.IndexOf("Value_") != -1)
 				{
 					// Maps the stored name to its display name, for example "Value_CQ" becomes
 					// "CQ". The display property must have exactly that name, or the notifications
 					// below point at a property that does not exist.
-					string Name = VV.Name.Replace("Value_", "");
+					string Name = Info.Name.Replace("Value_", "");
 					// Changing is raised before Cache is updated and Changed after it. That way,
 					// listeners see the old value in the first event and the new value in the
 					// second.
 					OnPropertyChanging(Name);
 					// The value is read through the property getter. This means it goes through
 					// the Value_ cast from the stored object to double?.
-					Cache[Name] = VV.GetValue(this);
+					Cache[Name] = Info.GetValue(this);
 					OnPropertyChanged(Name);
 				}
 			}

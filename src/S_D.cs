@@ -666,8 +666,8 @@ public class S_D : TableData {
   private object GetCachedValue(MethodBase Method) {
     // A property getter's name is "get_" plus the property name, so stripping the prefixes yields
     // the column key. This only holds when called directly from a property accessor of this class.
-    string F = Method.Name.Replace("get_", "").Replace("set_", "");
-    if (Cache.ContainsKey(F)) return Cache[F];
+    string PropertyName = Method.Name.Replace("get_", "").Replace("set_", "");
+    if (Cache.ContainsKey(PropertyName)) return Cache[PropertyName];
     else return null;
   }
   /// <summary>
@@ -676,10 +676,10 @@ public class S_D : TableData {
   /// table key inside ColumnData and defaults to "S_D" when null.
   /// </summary>
   private void StoreValue(MethodBase Method, object Value, string Table = null) {
-    string F = Method.Name.Replace("get_", "").Replace("set_", "");
+    string PropertyName = Method.Name.Replace("get_", "").Replace("set_", "");
     // The value is stored as object. The Value_ getters cast it back to double?, so anything other
     // than a boxed double or null would make that cast throw on the next refresh.
-    ColumnData[Table ?? "S_D"][F] = Value;
+    ColumnData[Table ?? "S_D"][PropertyName] = Value;
     // Every set refreshes all cells, not just the one written, so cells that read ColumnData
     // directly are re-notified as well.
     UpdateProperty();
@@ -690,21 +690,21 @@ public class S_D : TableData {
   /// GetProperties, which does not promise declaration order. Called is not read here.
   /// </summary>
   public override void UpdateProperty(params int[] Called) {
-    foreach(PropertyInfo R in GetType().GetProperties()) {
+    foreach(PropertyInfo Info in GetType().GetProperties()) {
       // This matches any property whose name contains "Value_", not only those starting with it. A
       // new property with that text would be cached and notified too.
-      if(R.Name.IndexOf("Value_") != -1) {
+      if(Info.Name.IndexOf("Value_") != -1) {
         // This maps Value_AB to AB, the short name the grid binds to and the key GetCachedValue
         // reads from Cache.
-        string F = R.Name.Replace("Value_", "");
+        string PropertyName = Info.Name.Replace("Value_", "");
         // Changing is raised before Cache is updated and Changed after it, so a listener reading
         // the short property sees the old value in the first event and the new one in the second.
-        OnPropertyChanging(F);
+        OnPropertyChanging(PropertyName);
         // This calls every Value_ getter, so all 78 keys must already exist in ColumnData["S_D"].
         // Otherwise the getter's KeyNotFoundException surfaces here, wrapped by reflection, and
         // the setter that started the refresh fails after its value was already stored.
-        Cache[F] = R.GetValue(this);
-        OnPropertyChanged(F);
+        Cache[PropertyName] = Info.GetValue(this);
+        OnPropertyChanged(PropertyName);
       }
     }
   }

@@ -516,8 +516,8 @@ object GetCachedValue(MethodBase Method)
 {
 // Stripping both prefixes lets the getter and setter share one helper: "get_CZ" and "set_CZ" both
 // give "CZ".
-string S = Method.Name.Replace("get_", "").Replace("set_", "");
-if (Cache.ContainsKey(S)) return Cache[S];
+string PropertyName = Method.Name.Replace("get_", "").Replace("set_", "");
+if (Cache.ContainsKey(PropertyName)) return Cache[PropertyName];
 else return null;
 }
 /// <summary>
@@ -526,10 +526,10 @@ else return null;
 /// </summary>
 void StoreValue(MethodBase Method, object Value,string Table = null)
 {
-string S = Method.Name.Replace("get_", "").Replace("set_", "");
+string PropertyName = Method.Name.Replace("get_", "").Replace("set_", "");
 // The value goes into the live store, not into Cache, so the bare getter sees it only after the
 // refresh below. Null is stored as it is and reads back as an empty cell.
-ColumnData[Table ?? "S_E"][S] = Value;
+ColumnData[Table ?? "S_E"][PropertyName] = Value;
 // This refreshes all cells, not just the one written. One edit rereads every Value_ property and
 // raises 78 changing/changed pairs.
 UpdateProperty();
@@ -543,21 +543,21 @@ public override void UpdateProperty(params int[] Called)
 {
 // The set of cells comes from reflection over the runtime type, so adding a Value_ property is
 // enough to have it refreshed here.
-foreach (var P in GetType().GetProperties())
+foreach (var Info in GetType().GetProperties())
 {
 // Bare properties are skipped, since their getters only return what Cache already holds.
-if (P.Name.IndexOf("Value_") != -1)
+if (Info.Name.IndexOf("Value_") != -1)
 {
 // For example, "Value_BQ" becomes "BQ", the key that GetCachedValue looks up and the name the grid
 // is notified with.
-string S = P.Name.Replace("Value_", "");
+string PropertyName = Info.Name.Replace("Value_", "");
 // Changing is raised before Cache is written and Changed after it. Handlers of the first still see
 // the old value through the bare getter, and handlers of the second see the new one.
-OnPropertyChanging(S);
+OnPropertyChanging(PropertyName);
 // Each Value_ getter returns double?, so what lands here is either null or a boxed double. Either
 // one passes the (double?) cast in the bare getter.
-Cache[S] = P.GetValue(this);
-OnPropertyChanged(S);
+Cache[PropertyName] = Info.GetValue(this);
+OnPropertyChanged(PropertyName);
 }
 }
 }

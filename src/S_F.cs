@@ -213,16 +213,16 @@ namespace SfDataGridDemo
 			// Walks every public property on each call, including inherited ones and any added in
 			// subclasses. The cost grows with the number of properties, and this runs on every
 			// single set. The Called argument is not used.
-			foreach (var f in this.GetType().GetProperties())
+			foreach (var Info in this.GetType().GetProperties())
 			{
 				// The match looks for "Value_" anywhere in the name, not only at the start. Any
 				// future property whose name contains that text will also be copied into Cache and
 				// announced.
-				if (f.Name.IndexOf("Value_") != -1)
+				if (Info.Name.IndexOf("Value_") != -1)
 				{
 					// For example, "Value_BC" gives "BC", the name of the displayed property that
 					// the grid binds to. That name is what gets raised below.
-					var PropName = f.Name.Replace("Value_", "");
+					var PropName = Info.Name.Replace("Value_", "");
 					// Changing is raised before Cache is updated, so handlers still read the old
 					// displayed value. Changed is raised after the write, so handlers then read
 					// the new one. Swapping these steps would give handlers the wrong value in one
@@ -231,7 +231,7 @@ namespace SfDataGridDemo
 					// Reads the stored value through reflection and caches it, boxed. A null
 					// stored value becomes a null entry, and the displayed getter then returns
 					// null.
-					Cache[PropName] = f.GetValue(this);
+					Cache[PropName] = Info.GetValue(this);
 					// Raised for each column whether or not its value changed. Consumers must
 					// tolerate repeated notifications that carry the same value.
 					OnPropertyChanged(PropName);

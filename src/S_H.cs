@@ -844,10 +844,10 @@ namespace SfDataGridDemo
           // The accessor's method name is "get_AA" or "set_AA", so stripping the prefix leaves the
           // bare column code. This only works while each outer property's name equals its column
           // code. Renaming AA to anything else makes it read and write a different key.
-          string N = Method.Name.Replace("get_", "").Replace("set_", "");
+          string PropertyName = Method.Name.Replace("get_", "").Replace("set_", "");
           // A missing key yields null instead of throwing. A cell that was never cached reads as
           // empty in the grid.
-          if (Cache.ContainsKey(N)) return Cache[N];
+          if (Cache.ContainsKey(PropertyName)) return Cache[PropertyName];
           else return null;
 
         }
@@ -860,13 +860,13 @@ namespace SfDataGridDemo
 
           // The same prefix stripping as in GetCachedValue, so a setter and its getter always
           // resolve to the same code.
-          string N = Method.Name.Replace("get_", "").Replace("set_", "");
+          string PropertyName = Method.Name.Replace("get_", "").Replace("set_", "");
 
           // A null Table writes to this row's own "S_H" table. Any other Table must name a table
           // already present in ColumnData, because indexing a missing table throws
           // KeyNotFoundException. The key is the bare code, so Value_AA on this row sees the write
           // at once.
-          ColumnData[Table ?? "S_H"][N] = Value;
+          ColumnData[Table ?? "S_H"][PropertyName] = Value;
           // Every single cell write refreshes all 78 cells. That means 78 reflective reads and 156
           // notifications per assignment. One write to AA therefore also re-raises change events
           // for AB through CZ.
@@ -882,31 +882,31 @@ namespace SfDataGridDemo
         {
           // GetProperties returns both the Value_ and the outer properties. The filter below keeps
           // only the Value_ ones, which are the readers of ColumnData.
-          foreach (PropertyInfo Pr in this.GetType().GetProperties())
+          foreach (PropertyInfo Info in this.GetType().GetProperties())
           {
 
             // This is a substring match, so any public property whose name contains "Value_"
             // anywhere is treated as a cell. Each such property's remaining name must be a code
             // that also exists as an outer property, or the notification names a property the grid
             // cannot find.
-            if (Pr.Name.IndexOf("Value_") != -1)
+            if (Info.Name.IndexOf("Value_") != -1)
             {
               // For example, "Value_BQ" becomes "BQ". The notification uses the outer name, so the
               // grid re-reads the bound outer property and not the Value_ one.
-              string N = Pr.Name.Replace("Value_", "");
+              string PropertyName = Info.Name.Replace("Value_", "");
               // Changing is raised before the cache is overwritten and Changed after it. Listeners
               // on the first event still see the old value through the outer property, and
               // listeners on the second see the new one.
-              OnPropertyChanging(N);
+              OnPropertyChanging(PropertyName);
               // Cache is the only store the outer getters read. They show whatever was in
               // ColumnData at the last refresh, not the live table value. Writing ColumnData
               // directly or through a Value_ setter does not change what AA returns until
               // UpdateProperty runs again.
-              Cache[N] = Pr.GetValue(this);
+              Cache[PropertyName] = Info.GetValue(this);
               // The refresh runs for every Value_ property in declaration order from
               // GetProperties. If one read throws part way, the cells before it are already
               // updated and notified and the rest are not.
-              OnPropertyChanged(N);
+              OnPropertyChanged(PropertyName);
 
             }
 

@@ -1340,16 +1340,16 @@ namespace SfDataGridDemo
 		/// </summary>
 		public override void UpdateProperty(params int[] Called)
 		{
-			foreach (System.Reflection.PropertyInfo PP in this.GetType().GetProperties())
+			foreach (System.Reflection.PropertyInfo Info in this.GetType().GetProperties())
 			{
 				// Any public property containing "Value_" anywhere in its name is treated as a
 				// column. A new property with that text in its name would be cached and announced
 				// as well.
-				if (PP.Name.IndexOf("Value_") != -1)
+				if (Info.Name.IndexOf("Value_") != -1)
 				{
 					// Only the "Value_" text is removed, so the resulting name must exactly match
 					// an existing short property for the grid binding to notice the change.
-					string PropertyName = PP.Name.Replace("Value_","");
+					string PropertyName = Info.Name.Replace("Value_","");
 					// Announces the change using the short name, "AA" rather than "Value_AA",
 					// because the short property is the one the grid binds to.
 					OnPropertyChanging(PropertyName);
@@ -1358,7 +1358,7 @@ namespace SfDataGridDemo
 					// code. OnPropertyChanging runs before this assignment and OnPropertyChanged
 					// after it. Listeners therefore see the old cached value first and the new one
 					// second. Swapping these steps would hand both events the same value.
-					Cache[PropertyName] = PP.GetValue(this);
+					Cache[PropertyName] = Info.GetValue(this);
 					OnPropertyChanged(PropertyName);
 				}
 			}
