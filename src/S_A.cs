@@ -40,7 +40,7 @@ namespace SfDataGridDemo
         /// otherwise the sum. For example, AA = 2.5 and AB = 4 give 6.5, while AA = null gives
         /// null.
         /// </summary>
-        public double? Value_AC { get { double? a = this.Value_AA, b = this.Value_AB; return a == null || b == null ? (double?)null : a + b; } }
+        public double? Value_AC { get { double? a = this.Value_AA, b = this.Value_AB; return a == null || b == null ? null : a + b; } }
         public double? Value_AD { get { return (double?)ColumnData["S_A"]["AD"]; } set { ColumnData["S_A"]["AD"] = value; } }
         public double? Value_AE { get { return (double?)ColumnData["S_A"]["AE"]; } set { ColumnData["S_A"]["AE"] = value; } }
         public double? Value_AF { get { return (double?)ColumnData["S_A"]["AF"]; } set { ColumnData["S_A"]["AF"] = value; } }

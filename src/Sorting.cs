@@ -194,14 +194,11 @@ namespace SfDataGridDemo
             // the position passed to the scroller below decides which way it scrolls.
             if (!this.IsPointInsideSfDataGrid(mousepoint))
             {
-                Point dragCtrlPoint = draggablePopupContentControl.PointToScreen(e.GetPosition(draggablePopupContentControl));
-
                 popup.HorizontalOffset = mousepoint.X;
                 popup.VerticalOffset = mousepoint.Y;
 
                 upArrowIndicator.IsOpen = downArrowIndicator.IsOpen = false;
 
-                VisualContainer container = this.DataGrid.GetVisualContainer();
                 this.SuspendAutoScrolling = true;
                 this.DataGrid.AutoScroller.AutoScrolling = AutoScrollOrientation.Vertical;
             }
