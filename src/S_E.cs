@@ -15,7 +15,7 @@ public class S_E : TableData
 /// it, so a key is absent until that method has run once.
 /// </summary>
 private Dictionary<string, object> Cache = new Dictionary<string, object>();
-#region ADC
+#region Constructor
 public S_E()
 {
 // Every Value_ accessor indexes ColumnData["S_E"], so this entry has to exist before any cell is
